@@ -23,7 +23,7 @@ namespace SKATEBOARDING
     {
         [HarmonyPatch(typeof(LG_ComputerTerminal), nameof(LG_ComputerTerminal.Setup))]
         [HarmonyPostfix]
-        public static void SKATEBOARDING1(LG_ComputerTerminal __instance)
+        public static void RecolourTerminalText(LG_ComputerTerminal __instance)
         {
             // Runs after Setup so this color overrides whatever Setup assigned. Alpha 0.04 keeps
             // the text nearly transparent.
@@ -32,7 +32,7 @@ namespace SKATEBOARDING
 
         [HarmonyPatch(typeof(ElevatorCage), nameof(ElevatorCage.Setup))]
         [HarmonyPostfix]
-        public static void SKATEBOARDING2(ElevatorCage __instance)
+        public static void RecolourElevatorLights(ElevatorCage __instance)
         {
             __instance.BrakeLightColor = new(0.00f, 0.39215687f, 0.00f, 1.00f);
             __instance.MoveLightColor = new(0.40f, 0.40f, 0.40f, 0.70f);
@@ -40,7 +40,7 @@ namespace SKATEBOARDING
 
         [HarmonyPatch(typeof(CM_PageRundown_New), nameof(CM_PageRundown_New.Setup))]
         [HarmonyPostfix]
-        public static void SKATEBOARDING3(CM_PageRundown_New __instance)
+        public static void DisableTutorialButton(CM_PageRundown_New __instance)
         {
             // Clearing the press callback after Setup leaves the tutorial button shown but inert.
             __instance.m_tutorialButton.m_onBtnPress = null;
@@ -48,7 +48,7 @@ namespace SKATEBOARDING
 
         [HarmonyPatch(typeof(CM_BoosterImplantSlot), nameof(CM_BoosterImplantSlot.Setup))]
         [HarmonyPostfix]
-        public static void SKATEBOARDING4(CM_BoosterImplantSlot __instance)
+        public static void DisableBoosterImplantSlot(CM_BoosterImplantSlot __instance)
         {
             // Setup assigns the handler first, so nulling it afterwards disables clicks on every
             // slot.
